@@ -27,7 +27,7 @@ namespace rpc
 			/// The lists have no setters, so deserialization appends into these instances. They are
 			/// never null, and an empty list writes nothing.
 			/// </summary>
-			private readonly List<LBE.Data.PlaybackData> _playbacks = new List<LBE.Data.PlaybackData>();
+			private readonly List<VALRORIO.Data.PlaybackData> _playbacks = new List<VALRORIO.Data.PlaybackData>();
 
 			private readonly List<view.PBBattleResultMessage> _battleResults = new List<view.PBBattleResultMessage>();
 
@@ -93,7 +93,7 @@ namespace rpc
 			}
 
 			[ProtoMember(2, Name = "playbacks", DataFormat = DataFormat.Default)]
-			public List<LBE.Data.PlaybackData> playbacks
+			public List<VALRORIO.Data.PlaybackData> playbacks
 			{
 				get
 				{
@@ -144,7 +144,7 @@ namespace rpc
 
 			private readonly List<view.PBViewReward> _rewards = new List<view.PBViewReward>();
 
-			private readonly List<LBE.Data.PlaybackData> _playbacks = new List<LBE.Data.PlaybackData>();
+			private readonly List<VALRORIO.Data.PlaybackData> _playbacks = new List<VALRORIO.Data.PlaybackData>();
 
 			private readonly List<view.PBViewReward> _specialReward = new List<view.PBViewReward>();
 
@@ -226,7 +226,7 @@ namespace rpc
 			}
 
 			[ProtoMember(4, Name = "playbacks", DataFormat = DataFormat.Default)]
-			public List<LBE.Data.PlaybackData> playbacks
+			public List<VALRORIO.Data.PlaybackData> playbacks
 			{
 				get
 				{

@@ -75,7 +75,7 @@ namespace rpc {
     {
       private global::ProtoBuf.IExtension extensionObject;
       private int? _type;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.WellKnown)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int type
       {
         get { return _type ?? default(int); }

@@ -58,7 +58,7 @@ namespace rpc {
     {
       private global::ProtoBuf.IExtension extensionObject;
       private int? _stage;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"stage", DataFormat = global::ProtoBuf.DataFormat.WellKnown)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"stage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int stage
       {
         // Reads 0 when unset, so stage 0 and an absent stage look the same here. Check
@@ -81,7 +81,7 @@ namespace rpc {
       private void Resetstage() { stageSpecified = false; }
 
       private long? _inviteId;
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"inviteId", DataFormat = global::ProtoBuf.DataFormat.WellKnown)]
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"inviteId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public long inviteId
       {
         // Same rule as stage: an absent inviteId reads as 0, and only inviteIdSpecified shows
@@ -119,7 +119,7 @@ namespace rpc {
       /// Plain int with no presence flag and marked required, so it is always written, 0 included.
       /// The wire keys on tag numbers, not names, so this one must stay 5 to match the other side.
       /// </summary>
-      [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.WellKnown)]
+      [global::ProtoBuf.ProtoMember(5, IsRequired = true, Name=@"type", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int type
       {
         get { return _type; }

@@ -57,7 +57,7 @@ namespace rpc {
     {
       private global::ProtoBuf.IExtension extensionObject;
       private int? _rewardIndex;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"rewardIndex", DataFormat = global::ProtoBuf.DataFormat.WellKnown)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"rewardIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int rewardIndex
       {
         // An unset index reads as 0, which is the same as a request for index 0.

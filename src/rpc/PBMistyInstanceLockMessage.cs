@@ -58,7 +58,7 @@ namespace rpc {
     {
       private global::ProtoBuf.IExtension extensionObject;
       private long? _inviteRecordId;
-      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"inviteRecordId", DataFormat = global::ProtoBuf.DataFormat.WellKnown)]
+      [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"inviteRecordId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public long inviteRecordId
       {
         // Unset reads as 0, so a missing record id and an id of 0 look the same unless
@@ -83,7 +83,7 @@ namespace rpc {
       private void ResetinviteRecordId() { inviteRecordIdSpecified = false; }
 
       private int? _stage;
-      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"stage", DataFormat = global::ProtoBuf.DataFormat.WellKnown)]
+      [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"stage", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
       public int stage
       {
         // An unset stage reads as 0 too, and stageSpecified tells the two cases apart.

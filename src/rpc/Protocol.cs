@@ -486,12 +486,12 @@ namespace rpc
       
       public PBResponse() {}
       
-      private LBE.Data.PlaybackData _playback;
+      private VALRORIO.Data.PlaybackData _playback;
       /// <summary>
       /// playback and summary have no Specified flags. Test for null directly before use.
       /// </summary>
       [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"playback", DataFormat = global::ProtoBuf.DataFormat.Default)]
-      public LBE.Data.PlaybackData playback
+      public VALRORIO.Data.PlaybackData playback
       {
         get { return _playback; }
         set { _playback = value; }
