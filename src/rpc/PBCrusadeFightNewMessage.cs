@@ -38,10 +38,9 @@ namespace rpc
 			{
 				get
 				{
-					int? num = _stage;
 					// An unset stage reads as 0, so only stageSpecified tells an unset stage from
 					// an explicit 0.
-					return (!num.HasValue) ? 0 : num.GetValueOrDefault();
+					return _stage ?? 0;
 				}
 				set
 				{
@@ -63,17 +62,7 @@ namespace rpc
 					// value (0 when unset), and setting false clears it.
 					if (value == !_stage.HasValue)
 					{
-						int? stage;
-						if (!value)
-						{
-							int? num;
-							stage = (num = null);
-						}
-						else
-						{
-							stage = this.stage;
-						}
-						_stage = stage;
+						_stage = value ? this.stage : (int?)null;
 					}
 				}
 			}
@@ -176,9 +165,8 @@ namespace rpc
 			{
 				get
 				{
-					bool? num = _hasNext;
 					// An unset hasNext reads as false, the same as an explicit false.
-					return num.HasValue && num.GetValueOrDefault();
+					return _hasNext ?? false;
 				}
 				set
 				{
@@ -200,17 +188,7 @@ namespace rpc
 					// anything.
 					if (value == !_hasNext.HasValue)
 					{
-						bool? hasNext;
-						if (!value)
-						{
-							bool? num;
-							hasNext = (num = null);
-						}
-						else
-						{
-							hasNext = this.hasNext;
-						}
-						_hasNext = hasNext;
+						_hasNext = value ? this.hasNext : (bool?)null;
 					}
 				}
 			}

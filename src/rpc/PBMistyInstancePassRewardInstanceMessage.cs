@@ -21,7 +21,7 @@ namespace rpc
     private PBCommonResponse _commonResponse;
     private IExtension extensionObject;
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(1, IsRequired = false, Name = "request", DataFormat = DataFormat.Default)]
     public PBMistyInstancePassRewardInstanceMessage.PBRequest request
     {
@@ -35,7 +35,7 @@ namespace rpc
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(2, IsRequired = false, Name = "commonRequest", DataFormat = DataFormat.Default)]
     public PBCommonRequest commonRequest
     {
@@ -49,7 +49,7 @@ namespace rpc
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(3, IsRequired = false, Name = "response", DataFormat = DataFormat.Default)]
     public PBMistyInstancePassRewardInstanceMessage.PBResponse response
     {
@@ -64,7 +64,7 @@ namespace rpc
     }
 
     [ProtoMember(4, IsRequired = false, Name = "commonResponse", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBCommonResponse commonResponse
     {
       get
@@ -102,12 +102,11 @@ namespace rpc
       {
         get
         {
-          int? selIndex = this._selIndex;
-          return !selIndex.HasValue ? 0 : selIndex.GetValueOrDefault();
+          return this._selIndex ?? 0;
         }
         set
         {
-          this._selIndex = new int?(value);
+          this._selIndex = value;
         }
       }
 
@@ -125,7 +124,7 @@ namespace rpc
           // the current state does nothing.
           if (value == this._selIndex.HasValue)
             return;
-          this._selIndex = !value ? new int?() : new int?(this.selIndex);
+          this._selIndex = value ? this.selIndex : (int?)null;
         }
       }
 

@@ -20,7 +20,7 @@ namespace rpc
     private PBCommonResponse _commonResponse;
     private IExtension extensionObject;
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(1, IsRequired = false, Name = "request", DataFormat = DataFormat.Default)]
     public PBMistyInviteMessage.PBRequest request
     {
@@ -35,7 +35,7 @@ namespace rpc
     }
 
     [ProtoMember(2, IsRequired = false, Name = "commonRequest", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBCommonRequest commonRequest
     {
       get
@@ -49,7 +49,7 @@ namespace rpc
     }
 
     [ProtoMember(3, IsRequired = false, Name = "response", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBMistyInviteMessage.PBResponse response
     {
       get
@@ -62,7 +62,7 @@ namespace rpc
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(4, IsRequired = false, Name = "commonResponse", DataFormat = DataFormat.Default)]
     public PBCommonResponse commonResponse
     {

@@ -21,7 +21,7 @@ namespace rpc
     private IExtension extensionObject;
 
     [ProtoMember(1, IsRequired = false, Name = "request", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBMistyInviteRefreshMessage.PBRequest request
     {
       get
@@ -34,7 +34,7 @@ namespace rpc
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(2, IsRequired = false, Name = "commonRequest", DataFormat = DataFormat.Default)]
     public PBCommonRequest commonRequest
     {
@@ -48,7 +48,7 @@ namespace rpc
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(3, IsRequired = false, Name = "response", DataFormat = DataFormat.Default)]
     public PBMistyInviteRefreshMessage.PBResponse response
     {
@@ -63,7 +63,7 @@ namespace rpc
     }
 
     [ProtoMember(4, IsRequired = false, Name = "commonResponse", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBCommonResponse commonResponse
     {
       get

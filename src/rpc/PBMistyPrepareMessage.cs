@@ -20,7 +20,7 @@ namespace rpc
     private PBCommonResponse _commonResponse;
     private IExtension extensionObject;
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(1, IsRequired = false, Name = "request", DataFormat = DataFormat.Default)]
     public PBMistyPrepareMessage.PBRequest request
     {
@@ -35,7 +35,7 @@ namespace rpc
     }
 
     [ProtoMember(2, IsRequired = false, Name = "commonRequest", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBCommonRequest commonRequest
     {
       get
@@ -49,7 +49,7 @@ namespace rpc
     }
 
     [ProtoMember(3, IsRequired = false, Name = "response", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBMistyPrepareMessage.PBResponse response
     {
       get
@@ -62,7 +62,7 @@ namespace rpc
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(4, IsRequired = false, Name = "commonResponse", DataFormat = DataFormat.Default)]
     public PBCommonResponse commonResponse
     {
@@ -99,12 +99,11 @@ namespace rpc
       {
         get
         {
-          int? stage = this._stage;
-          return !stage.HasValue ? 0 : stage.GetValueOrDefault();
+          return this._stage ?? 0;
         }
         set
         {
-          this._stage = new int?(value);
+          this._stage = value;
         }
       }
 
@@ -121,7 +120,7 @@ namespace rpc
           if (value == this._stage.HasValue)
             return;
           // Switching from unset to set stores 0, and switching to unset discards the value.
-          this._stage = !value ? new int?() : new int?(this.stage);
+          this._stage = value ? this.stage : (int?)null;
         }
       }
 
@@ -144,13 +143,12 @@ namespace rpc
       {
         get
         {
-          long? inviteRecordId = this._inviteRecordId;
           // Encoded as a varint. For example, 1000 takes 2 bytes, and any negative value takes 10.
-          return !inviteRecordId.HasValue ? 0L : inviteRecordId.GetValueOrDefault();
+          return this._inviteRecordId ?? 0L;
         }
         set
         {
-          this._inviteRecordId = new long?(value);
+          this._inviteRecordId = value;
         }
       }
 
@@ -166,7 +164,7 @@ namespace rpc
         {
           if (value == this._inviteRecordId.HasValue)
             return;
-          this._inviteRecordId = !value ? new long?() : new long?(this.inviteRecordId);
+          this._inviteRecordId = value ? this.inviteRecordId : (long?)null;
         }
       }
 
@@ -202,7 +200,7 @@ namespace rpc
       /// Left off the wire while null, so a decoded reply may hold null here.
       /// </summary>
       [ProtoMember(1, IsRequired = false, Name = "playbacks", DataFormat = DataFormat.Default)]
-      [DefaultValue((string) null)]
+      [DefaultValue(null)]
       public PlaybackData playbacks
       {
         get

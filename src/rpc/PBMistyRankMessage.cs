@@ -20,7 +20,7 @@ namespace rpc
     private PBCommonResponse _commonResponse;
     private IExtension extensionObject;
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(1, IsRequired = false, Name = "request", DataFormat = DataFormat.Default)]
     public PBMistyRankMessage.PBRequest request
     {
@@ -34,7 +34,7 @@ namespace rpc
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(2, IsRequired = false, Name = "commonRequest", DataFormat = DataFormat.Default)]
     public PBCommonRequest commonRequest
     {
@@ -49,7 +49,7 @@ namespace rpc
     }
 
     [ProtoMember(3, IsRequired = false, Name = "response", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBMistyRankMessage.PBResponse response
     {
       get
@@ -62,7 +62,7 @@ namespace rpc
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(4, IsRequired = false, Name = "commonResponse", DataFormat = DataFormat.Default)]
     public PBCommonResponse commonResponse
     {
@@ -126,12 +126,11 @@ namespace rpc
       {
         get
         {
-          int? myRank = this._myRank;
-          return !myRank.HasValue ? 0 : myRank.GetValueOrDefault();
+          return this._myRank ?? 0;
         }
         set
         {
-          this._myRank = new int?(value);
+          this._myRank = value;
         }
       }
 
@@ -147,7 +146,7 @@ namespace rpc
         {
           if (value == this._myRank.HasValue)
             return;
-          this._myRank = !value ? new int?() : new int?(this.myRank);
+          this._myRank = value ? this.myRank : (int?)null;
         }
       }
 

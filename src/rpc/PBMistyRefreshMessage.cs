@@ -20,7 +20,7 @@ namespace rpc
     private IExtension extensionObject;
 
     [ProtoMember(1, IsRequired = false, Name = "request", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBMistyRefreshMessage.PBRequest request
     {
       get
@@ -34,7 +34,7 @@ namespace rpc
     }
 
     [ProtoMember(2, IsRequired = false, Name = "commonRequest", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBCommonRequest commonRequest
     {
       get
@@ -48,7 +48,7 @@ namespace rpc
     }
 
     [ProtoMember(3, IsRequired = false, Name = "response", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBMistyRefreshMessage.PBResponse response
     {
       get
@@ -61,7 +61,7 @@ namespace rpc
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(4, IsRequired = false, Name = "commonResponse", DataFormat = DataFormat.Default)]
     public PBCommonResponse commonResponse
     {

@@ -19,7 +19,7 @@ namespace rpc
     private IExtension extensionObject;
 
     [ProtoMember(1, IsRequired = false, Name = "request", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBMistyResetMessage.PBRequest request
     {
       get
@@ -32,7 +32,7 @@ namespace rpc
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(2, IsRequired = false, Name = "commonRequest", DataFormat = DataFormat.Default)]
     public PBCommonRequest commonRequest
     {
@@ -47,7 +47,7 @@ namespace rpc
     }
 
     [ProtoMember(3, IsRequired = false, Name = "response", DataFormat = DataFormat.Default)]
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     public PBMistyResetMessage.PBResponse response
     {
       get
@@ -60,7 +60,7 @@ namespace rpc
       }
     }
 
-    [DefaultValue((string) null)]
+    [DefaultValue(null)]
     [ProtoMember(4, IsRequired = false, Name = "commonResponse", DataFormat = DataFormat.Default)]
     public PBCommonResponse commonResponse
     {

@@ -521,7 +521,7 @@ namespace rpc
         {
           // Setting true on an absent name stores "", which is then written as an empty string
           // field. Setting false clears it back to null.
-          if(value == (_oppName == null)) _oppName = value ? this.oppName : (string)null;
+          if(value == (_oppName == null)) _oppName = value ? this.oppName : null;
         }
       }
       private bool ShouldSerializeoppName() { return this.oppNameSpecified; }

@@ -66,7 +66,7 @@ namespace view
 			// field becomes "" and counts as present. Setting it to false clears the field to
 			// null. The guard makes a call that matches the current state a no-op, so a field that
 			// is already set keeps its value.
-			set { if (value == (this._leftUserIcon == null)) this._leftUserIcon = value ? this.leftUserIcon : (string)null; }
+			set { if (value == (this._leftUserIcon == null)) this._leftUserIcon = value ? this.leftUserIcon : null; }
 		}
 		/// <summary>
 		/// protobuf-net finds ShouldSerialize&lt;name&gt; and Reset&lt;name&gt; by naming pattern,
@@ -86,7 +86,7 @@ namespace view
 		public bool leftServerSpecified
 		{
 			get { return this._leftServer != null; }
-			set { if (value == (this._leftServer == null)) this._leftServer = value ? this.leftServer : (string)null; }
+			set { if (value == (this._leftServer == null)) this._leftServer = value ? this.leftServer : null; }
 		}
 		private bool ShouldSerializeleftServer() { return leftServerSpecified; }
 		private void ResetleftServer() { leftServerSpecified = false; }
@@ -101,7 +101,7 @@ namespace view
 		public bool leftNameSpecified
 		{
 			get { return this._leftName != null; }
-			set { if (value == (this._leftName == null)) this._leftName = value ? this.leftName : (string)null; }
+			set { if (value == (this._leftName == null)) this._leftName = value ? this.leftName : null; }
 		}
 		private bool ShouldSerializeleftName() { return leftNameSpecified; }
 		private void ResetleftName() { leftNameSpecified = false; }
@@ -187,7 +187,7 @@ namespace view
 		public bool rightUserIconSpecified
 		{
 			get { return this._rightUserIcon != null; }
-			set { if (value == (this._rightUserIcon == null)) this._rightUserIcon = value ? this.rightUserIcon : (string)null; }
+			set { if (value == (this._rightUserIcon == null)) this._rightUserIcon = value ? this.rightUserIcon : null; }
 		}
 		private bool ShouldSerializerightUserIcon() { return rightUserIconSpecified; }
 		private void ResetrightUserIcon() { rightUserIconSpecified = false; }
@@ -202,7 +202,7 @@ namespace view
 		public bool rightServerSpecified
 		{
 			get { return this._rightServer != null; }
-			set { if (value == (this._rightServer == null)) this._rightServer = value ? this.rightServer : (string)null; }
+			set { if (value == (this._rightServer == null)) this._rightServer = value ? this.rightServer : null; }
 		}
 		private bool ShouldSerializerightServer() { return rightServerSpecified; }
 		private void ResetrightServer() { rightServerSpecified = false; }
@@ -217,7 +217,7 @@ namespace view
 		public bool rightNameSpecified
 		{
 			get { return this._rightName != null; }
-			set { if (value == (this._rightName == null)) this._rightName = value ? this.rightName : (string)null; }
+			set { if (value == (this._rightName == null)) this._rightName = value ? this.rightName : null; }
 		}
 		private bool ShouldSerializerightName() { return rightNameSpecified; }
 		private void ResetrightName() { rightNameSpecified = false; }
@@ -472,7 +472,7 @@ namespace view
 		public bool textIdSpecified
 		{
 			get { return this._textId != null; }
-			set { if (value == (this._textId == null)) this._textId = value ? this.textId : (string)null; }
+			set { if (value == (this._textId == null)) this._textId = value ? this.textId : null; }
 		}
 		private bool ShouldSerializetextId() { return textIdSpecified; }
 		private void ResettextId() { textIdSpecified = false; }

@@ -46,7 +46,7 @@ namespace view
       get { return _name != null; }
       // Turning the flag on for an unset name stores "", which marks it present with empty
       // content.
-      set { if (value == (_name == null)) _name = value ? this.name : (string)null; }
+      set { if (value == (_name == null)) _name = value ? this.name : null; }
     }
     private bool ShouldSerializename() { return nameSpecified; }
     private void Resetname() { nameSpecified = false; }
@@ -63,7 +63,7 @@ namespace view
     public bool serverSpecified
     {
       get { return _server != null; }
-      set { if (value == (_server == null)) _server = value ? this.server : (string)null; }
+      set { if (value == (_server == null)) _server = value ? this.server : null; }
     }
     private bool ShouldSerializeserver() { return serverSpecified; }
     private void Resetserver() { serverSpecified = false; }
@@ -112,7 +112,7 @@ namespace view
     public bool iconSpecified
     {
       get { return _icon != null; }
-      set { if (value == (_icon == null)) _icon = value ? this.icon : (string)null; }
+      set { if (value == (_icon == null)) _icon = value ? this.icon : null; }
     }
     private bool ShouldSerializeicon() { return iconSpecified; }
     private void Reseticon() { iconSpecified = false; }

@@ -106,7 +106,7 @@ namespace view
         public bool nameSpecified
         {
             get { return _name != null; }
-            set { if (value == (_name == null))_name = value ? name : (string)null; }
+            set { if (value == (_name == null))_name = value ? name : null; }
         }
         private bool ShouldSerializename() { return nameSpecified; }
         private void Resetname() { nameSpecified = false; }

@@ -38,7 +38,7 @@ namespace view
             get { return _leftName != null; }
             // This only acts when the flag changes. Turning it on for an unset field stores the
             // current getter value, and turning it off nulls the backing field.
-            set { if (value == (_leftName == null))_leftName = value ? leftName : (string)null; }
+            set { if (value == (_leftName == null))_leftName = value ? leftName : null; }
         }
         /// <summary>
         /// protobuf-net finds ShouldSerialize and Reset by name, so they must match the property
@@ -59,7 +59,7 @@ namespace view
         public bool leftIconSpecified
         {
             get { return _leftIcon != null; }
-            set { if (value == (_leftIcon == null))_leftIcon = value ? leftIcon : (string)null; }
+            set { if (value == (_leftIcon == null))_leftIcon = value ? leftIcon : null; }
         }
         private bool ShouldSerializeleftIcon() { return leftIconSpecified; }
         private void ResetleftIcon() { leftIconSpecified = false; }
@@ -76,7 +76,7 @@ namespace view
         public bool leftServerSpecified
         {
             get { return _leftServer != null; }
-            set { if (value == (_leftServer == null))_leftServer = value ? leftServer : (string)null; }
+            set { if (value == (_leftServer == null))_leftServer = value ? leftServer : null; }
         }
         private bool ShouldSerializeleftServer() { return leftServerSpecified; }
         private void ResetleftServer() { leftServerSpecified = false; }
@@ -93,7 +93,7 @@ namespace view
         public bool rightNameSpecified
         {
             get { return _rightName != null; }
-            set { if (value == (_rightName == null))_rightName = value ? rightName : (string)null; }
+            set { if (value == (_rightName == null))_rightName = value ? rightName : null; }
         }
         private bool ShouldSerializerightName() { return rightNameSpecified; }
         private void ResetrightName() { rightNameSpecified = false; }
@@ -110,7 +110,7 @@ namespace view
         public bool rightIconSpecified
         {
             get { return _rightIcon != null; }
-            set { if (value == (_rightIcon == null))_rightIcon = value ? rightIcon : (string)null; }
+            set { if (value == (_rightIcon == null))_rightIcon = value ? rightIcon : null; }
         }
         private bool ShouldSerializerightIcon() { return rightIconSpecified; }
         private void ResetrightIcon() { rightIconSpecified = false; }
@@ -127,7 +127,7 @@ namespace view
         public bool rightServerSpecified
         {
             get { return _rightServer != null; }
-            set { if (value == (_rightServer == null))_rightServer = value ? rightServer : (string)null; }
+            set { if (value == (_rightServer == null))_rightServer = value ? rightServer : null; }
         }
         private bool ShouldSerializerightServer() { return rightServerSpecified; }
         private void ResetrightServer() { rightServerSpecified = false; }

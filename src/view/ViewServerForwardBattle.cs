@@ -383,7 +383,7 @@ namespace view
       set
       {
         if (value == (_championName == null))
-          _championName = value ? this.championName : (string)null;
+          _championName = value ? this.championName : null;
       }
     }
     private bool ShouldSerializechampionName() { return championNameSpecified; }

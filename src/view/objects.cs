@@ -83,7 +83,7 @@ namespace view
             get { return _serverName != null; }
             // Setting true on an unset string stores "", which is then serialized as a present,
             // empty field.
-            set { if (value == (_serverName == null)) _serverName = value ? this.serverName : (string)null; }
+            set { if (value == (_serverName == null)) _serverName = value ? this.serverName : null; }
         }
 
         private bool ShouldSerializeserverName() { return serverNameSpecified; }
@@ -121,7 +121,7 @@ namespace view
         public bool nameSpecified
         {
             get { return _name != null; }
-            set { if (value == (_name == null)) _name = value ? this.name : (string)null; }
+            set { if (value == (_name == null)) _name = value ? this.name : null; }
         }
 
         private bool ShouldSerializename() { return nameSpecified; }
@@ -140,7 +140,7 @@ namespace view
         public bool iconSpecified
         {
             get { return _icon != null; }
-            set { if (value == (_icon == null)) _icon = value ? this.icon : (string)null; }
+            set { if (value == (_icon == null)) _icon = value ? this.icon : null; }
         }
 
         private bool ShouldSerializeicon() { return iconSpecified; }
@@ -331,7 +331,7 @@ namespace view
         public bool nameSpecified
         {
             get { return _name != null; }
-            set { if (value == (_name == null)) _name = value ? this.name : (string)null; }
+            set { if (value == (_name == null)) _name = value ? this.name : null; }
         }
 
         private bool ShouldSerializename() { return nameSpecified; }
@@ -354,7 +354,7 @@ namespace view
         public bool serverSpecified
         {
             get { return _server != null; }
-            set { if (value == (_server == null)) _server = value ? this.server : (string)null; }
+            set { if (value == (_server == null)) _server = value ? this.server : null; }
         }
 
         private bool ShouldSerializeserver() { return serverSpecified; }
