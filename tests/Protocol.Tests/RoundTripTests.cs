@@ -5,8 +5,8 @@ using VALRORIO.Data;
 using Xunit;
 using static Wire;
 
-/// <summary>One test a job: a message of each family goes out and back with its values.</summary>
-public class JobTests
+/// <summary>A message of each family goes out and back with its values.</summary>
+public class RoundTripTests
 {
     [Fact]
     public void EnvelopeCarriesActionAndPayloadAndKeepsUnknownFields()
@@ -86,7 +86,7 @@ public class JobTests
         Assert.NotNull(back.vsTable[0].playback);
         Assert.Single(back.roundReward[0].roundReward);
         Assert.Equal((1, "Rook", 2L), (back.battleRank[0].rank, back.battleRank[0].name, back.battleRank[0].userId));
-        Assert.Equal(("Vex", 2, -5, 40), (fightBack.oppName, fightBack.danGradingChangeState, fightBack.scoreDelta, fightBack.newRank));
+        Assert.Equal(("Vex", (int)PBForwardBattleFightMessage.FightResultType.grading_drop, -5, 40), (fightBack.oppName, fightBack.danGradingChangeState, fightBack.scoreDelta, fightBack.newRank));
         Assert.NotNull(fightBack.playback);
         Assert.NotNull(fightBack.summary);
     }
